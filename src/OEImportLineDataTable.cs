@@ -97,223 +97,223 @@ namespace RalroNo.StrongTypesNS {
         internal void SetOEImportLineOEProps() {
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["orderKey"], 0);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["orderKey"],
-                        Progress.Open4GL.DataType.INTEGER);
+                        Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["lineKey"], 1);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["lineKey"],
-                        Progress.Open4GL.DataType.INTEGER);
+                        Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["productCode"], 2);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["productCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["productDesc"], 3);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["productDesc"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["qtyOrdered"], 4);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["qtyOrdered"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["unitOfMeasure"], 5);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["unitOfMeasure"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["unitPrice"], 6);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["unitPrice"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["unitPriceAdjustment"], 7);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["unitPriceAdjustment"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["lineExtendedAmount"], 8);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["lineExtendedAmount"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["lineItemRequiredDate"], 9);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["lineItemRequiredDate"],
-                        Progress.Open4GL.DataType.DATETIME);
+                        Progress.Open4GL.Parameter.PRO_DATETIME);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["lineItemCancelAfterDate"], 10);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["lineItemCancelAfterDate"],
-                        Progress.Open4GL.DataType.DATETIME);
+                        Progress.Open4GL.Parameter.PRO_DATETIME);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["notes"], 11);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["notes"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["remarks"], 12);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["remarks"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["remarksDocuments"], 13);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["remarksDocuments"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["dropShip"], 14);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["dropShip"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["supplierCode"], 15);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["supplierCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["unitOfMeasureCode"], 16);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["unitOfMeasureCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["returnReasonCode"], 17);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["returnReasonCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["priceInventoryReturn"], 18);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["priceInventoryReturn"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["receiveReturnGoods"], 19);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["receiveReturnGoods"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["specialItem"], 20);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["specialItem"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["shippingLocation"], 21);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["shippingLocation"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["vatTaxable"], 22);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["vatTaxable"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["vatReasonCode"], 23);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["vatReasonCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["unitPriceIncludesVAT"], 24);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["unitPriceIncludesVAT"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["contractCode"], 25);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["contractCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["smpReasonCode"], 26);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["smpReasonCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["smpCustomerCode"], 27);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["smpCustomerCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["smpComment"], 28);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["smpComment"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["smpBillbackRate"], 29);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["smpBillbackRate"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["commcostchgtype"], 30);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["commcostchgtype"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["communitcost"], 31);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["communitcost"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf01"], 32);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf01"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf02"], 33);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf02"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf03"], 34);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf03"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf04"], 35);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf04"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf05"], 36);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf05"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf06"], 37);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf06"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf07"], 38);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf07"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf08"], 39);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf08"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf09"], 40);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf09"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf10"], 41);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf10"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf11"], 42);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf11"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf12"], 43);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf12"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf13"], 44);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf13"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf14"], 45);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf14"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf15"], 46);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf15"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf16"], 47);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf16"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf17"], 48);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf17"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf18"], 49);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf18"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf19"], 50);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf19"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["udf20"], 51);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["udf20"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["ediSpare01"], 52);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["ediSpare01"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["ediSpare02"], 53);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["ediSpare02"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["ediSpare03"], 54);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["ediSpare03"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["ediSpare04"], 55);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["ediSpare04"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["ediSpare05"], 56);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["ediSpare05"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["miscData01"], 57);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["miscData01"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["miscData02"], 58);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["miscData02"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["ediOrderLineNum"], 59);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["ediOrderLineNum"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["genReplacement"], 60);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["genReplacement"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["custProdCode"], 61);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["custProdCode"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["overridePriceClass"], 62);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["overridePriceClass"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["overrideBreakLevel"], 63);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["overrideBreakLevel"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["contractLine"], 64);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["contractLine"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["directShip"], 65);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["directShip"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["skipCompanions"], 66);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["skipCompanions"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["freeGoods"], 67);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["freeGoods"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["DNUcomboPriceClass"], 68);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["DNUcomboPriceClass"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["overridePriceMatrixKey"], 69);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["overridePriceMatrixKey"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["manuallySelectedPrice"], 70);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["manuallySelectedPrice"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["itmReturnAssociatedRefNumber"], 71);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["itmReturnAssociatedRefNumber"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["cancelBackorder"], 72);
             Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["cancelBackorder"],
-                        Progress.Open4GL.DataType.CHARACTER);
+                        Progress.Open4GL.Parameter.PRO_CHARACTER);
         }
         
         public OEImportLineDataTable() {

@@ -43,59 +43,59 @@ namespace RalroNo.StrongTypesNS
         {
             SetUserOrder(this.Columns["WMSImportKey"], 0);
 
-            SetColumnProType(this.Columns["WMSImportKey"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["WMSImportKey"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["SupplierCode"], 1);
 
-            SetColumnProType(this.Columns["SupplierCode"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["SupplierCode"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["ChargeType"], 2);
 
-            SetColumnProType(this.Columns["ChargeType"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["ChargeType"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["ChargeSign"], 3);
 
-            SetColumnProType(this.Columns["ChargeSign"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["ChargeSign"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["Amt"], 4);
            
-            SetColumnProType(this.Columns["Amt"], (int)Progress.Open4GL.ProParameter.PRO_DECIMAL);
+            SetColumnProType(this.Columns["Amt"], (int)Progress.Open4GL.Parameter.PRO_DECIMAL);
             
             SetUserOrder(this.Columns["BaseUnit"], 5);
            
-            SetColumnProType(this.Columns["BaseUnit"], (int)Progress.Open4GL.ProParameter.PRO_DECIMAL);
+            SetColumnProType(this.Columns["BaseUnit"], (int)Progress.Open4GL.Parameter.PRO_DECIMAL);
             
             SetUserOrder(this.Columns["PONum"], 6);
            
-            SetColumnProType(this.Columns["PONum"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["PONum"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["POLineNum"], 7);
 
-            SetColumnProType(this.Columns["POLineNum"], (int)Progress.Open4GL.ProParameter.PRO_INTEGER);
+            SetColumnProType(this.Columns["POLineNum"], (int)Progress.Open4GL.Parameter.PRO_INTEGER);
 
             SetUserOrder(this.Columns["Comment"], 8);
 
-            SetColumnProType(this.Columns["Comment"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["Comment"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["VatTaxable"], 9);
 
-            SetColumnProType(this.Columns["VatTaxable"], (int)Progress.Open4GL.ProParameter.PRO_LOGICAL);
+            SetColumnProType(this.Columns["VatTaxable"], (int)Progress.Open4GL.Parameter.PRO_LOGICAL);
 
             SetUserOrder(this.Columns["VatSupplierCode"], 10);
 
-            SetColumnProType(this.Columns["VatSupplierCode"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["VatSupplierCode"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["VatClass"], 11);
 
-            SetColumnProType(this.Columns["VatClass"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["VatClass"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["VatReason"], 12);
 
-            SetColumnProType(this.Columns["VatReason"], (int)Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            SetColumnProType(this.Columns["VatReason"], (int)Progress.Open4GL.Parameter.PRO_CHARACTER);
 
             SetUserOrder(this.Columns["VatAmtInclusive"], 13);
 
-            SetColumnProType(this.Columns["VatAmtInclusive"], (int)Progress.Open4GL.ProParameter.PRO_LOGICAL);
+            SetColumnProType(this.Columns["VatAmtInclusive"], (int)Progress.Open4GL.Parameter.PRO_LOGICAL);
         }
         
         public ReceiptChargeDataTable()

@@ -58,177 +58,177 @@ namespace RalroNo.StrongTypesNS {
                 ((System.Data.DataColumn)(this.Columns["ShipmentNumber"])), 0);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ShipmentNumber"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ShipperID"])), 1);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ShipperID"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["OriginatingCountry"])), 2);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["OriginatingCountry"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["DeliveryDate"])), 3);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["DeliveryDate"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["DeliveryTime"])), 4);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["DeliveryTime"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ShipDate"])), 5);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ShipDate"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ShipmentStatusCode"])), 6);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ShipmentStatusCode"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["VesselNumber"])), 7);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["VesselNumber"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["FromPort"])), 8);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["FromPort"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ToPort"])), 9);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ToPort"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ValidFlag"])), 10);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ValidFlag"])), 
-                Progress.Open4GL.ProParameter.PRO_INTEGER);
+                Progress.Open4GL.Parameter.PRO_INTEGER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ErrMsg"])), 11);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ErrMsg"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["ship-to-country"])), 12);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["ship-to-country"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField1"])), 13);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField1"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField2"])), 14);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField2"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField3"])), 15);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField3"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField4"])), 16);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField4"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField5"])), 17);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField5"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField6"])), 18);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField6"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField7"])), 19);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField7"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField8"])), 20);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField8"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField9"])), 21);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField9"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField10"])), 22);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField10"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField11"])), 23);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField11"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField12"])), 24);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField12"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField13"])), 25);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField13"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField14"])), 26);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField14"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField15"])), 27);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField15"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField16"])), 28);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField16"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField17"])), 29);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField17"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField18"])), 30);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField18"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField19"])), 31);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField19"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["UserDefField20"])), 32);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["UserDefField20"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["NoCharges"])), 33);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["NoCharges"])), 
-                Progress.Open4GL.ProParameter.PRO_CHARACTER);
+                Progress.Open4GL.Parameter.PRO_CHARACTER);
             Progress.Open4GL.ProDataTable.SetUserOrder(
                 ((System.Data.DataColumn)(this.Columns["RecordNum"])), 34);
             Progress.Open4GL.ProDataTable.SetColumnProType(
                 ((System.Data.DataColumn)(this.Columns["RecordNum"])), 
-                Progress.Open4GL.ProParameter.PRO_INTEGER);
+                Progress.Open4GL.Parameter.PRO_INTEGER);
         }
         
         public ShipmentDataTable() {

@@ -187,355 +187,355 @@ namespace RalroNo.StrongTypesNS
             // CHARACTER maps to the string columns. The other types used in this method pair as
             // DECIMAL with decimal, DATE with DateTime, INTEGER with int, LOGICAL with bool and
             // ROWID with byte[]. Those pairs must agree with the .NET types chosen in InitClass.
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ref_type"];
             ProDataTable.SetUserOrder(dc, 1);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ref_num"];
             ProDataTable.SetUserOrder(dc, 2);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["customer_po"];
             ProDataTable.SetUserOrder(dc, 3);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["gl_acct"];
             ProDataTable.SetUserOrder(dc, 4);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["gl_acct_ptr"];
             ProDataTable.SetUserOrder(dc, 5);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["cust_ref_num"];
             ProDataTable.SetUserOrder(dc, 6);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ra_num"];
             ProDataTable.SetUserOrder(dc, 7);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["total_amt"];
             ProDataTable.SetUserOrder(dc, 8);
             
             // A monetary amount held as DECIMAL, matched by a decimal column, so no binary
             // floating-point rounding is introduced on the .NET side.
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["inv_curr"];
             ProDataTable.SetUserOrder(dc, 9);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["sales_type"];
             ProDataTable.SetUserOrder(dc, 10);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ref_date"];
             ProDataTable.SetUserOrder(dc, 11);
             
             // DATE columns carry a calendar date. The .NET side holds it as a DateTime, so any
             // time-of-day part placed here is not part of the date field's meaning.
-            ProDataTable.SetColumnProType(dc, ProDataType.DATE);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DATE);
             
             dc = base.Columns["due_date"];
             ProDataTable.SetUserOrder(dc, 12);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DATE);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DATE);
             
             dc = base.Columns["discount_date"];
             ProDataTable.SetUserOrder(dc, 13);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DATE);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DATE);
             
             dc = base.Columns["terms_code"];
             ProDataTable.SetUserOrder(dc, 14);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["jurisdiction_code"];
             ProDataTable.SetUserOrder(dc, 15);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_name"];
             ProDataTable.SetUserOrder(dc, 16);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_addr1"];
             ProDataTable.SetUserOrder(dc, 17);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_addr2"];
             ProDataTable.SetUserOrder(dc, 18);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_addr3"];
             ProDataTable.SetUserOrder(dc, 19);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_city"];
             ProDataTable.SetUserOrder(dc, 20);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_state"];
             ProDataTable.SetUserOrder(dc, 21);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_zip"];
             ProDataTable.SetUserOrder(dc, 22);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_country"];
             ProDataTable.SetUserOrder(dc, 23);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_county"];
             ProDataTable.SetUserOrder(dc, 24);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_phone"];
             ProDataTable.SetUserOrder(dc, 25);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["ship_fax"];
             ProDataTable.SetUserOrder(dc, 26);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_name"];
             ProDataTable.SetUserOrder(dc, 27);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_addr1"];
             ProDataTable.SetUserOrder(dc, 28);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_addr2"];
             ProDataTable.SetUserOrder(dc, 29);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_addr3"];
             ProDataTable.SetUserOrder(dc, 30);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_city"];
             ProDataTable.SetUserOrder(dc, 31);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_state"];
             ProDataTable.SetUserOrder(dc, 32);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_zip"];
             ProDataTable.SetUserOrder(dc, 33);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_country"];
             ProDataTable.SetUserOrder(dc, 34);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_county"];
             ProDataTable.SetUserOrder(dc, 35);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_phone"];
             ProDataTable.SetUserOrder(dc, 36);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_fax"];
             ProDataTable.SetUserOrder(dc, 37);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["bill_email_address"];
             ProDataTable.SetUserOrder(dc, 38);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["disc_acct"];
             ProDataTable.SetUserOrder(dc, 39);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["disc_acct_ptr"];
             ProDataTable.SetUserOrder(dc, 40);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["discount_amt"];
             ProDataTable.SetUserOrder(dc, 41);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["sales_loc"];
             ProDataTable.SetUserOrder(dc, 42);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["notes"];
             ProDataTable.SetUserOrder(dc, 43);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["remark_data"];
             ProDataTable.SetUserOrder(dc, 44);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["remark_doc"];
             ProDataTable.SetUserOrder(dc, 45);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["sale_station"];
             ProDataTable.SetUserOrder(dc, 46);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["tax_ex"];
             ProDataTable.SetUserOrder(dc, 47);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["exempt_num"];
             ProDataTable.SetUserOrder(dc, 48);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["order_num"];
             ProDataTable.SetUserOrder(dc, 49);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["sales_agent1"];
             ProDataTable.SetUserOrder(dc, 50);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["sales_agent2"];
             ProDataTable.SetUserOrder(dc, 51);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["posting_period"];
             ProDataTable.SetUserOrder(dc, 52);
             
             // Period and year are separate INTEGER fields rather than one date. A posting is
             // identified by the pair, for example period 3 of year 2020.
-            ProDataTable.SetColumnProType(dc, ProDataType.INTEGER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_INTEGER);
             
             dc = base.Columns["posting_year"];
             ProDataTable.SetUserOrder(dc, 53);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.INTEGER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_INTEGER);
             
             dc = base.Columns["ship_via"];
             ProDataTable.SetUserOrder(dc, 54);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["disc_pct"];
             ProDataTable.SetUserOrder(dc, 55);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["misc_tot"];
             ProDataTable.SetUserOrder(dc, 56);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["freight_tot"];
             ProDataTable.SetUserOrder(dc, 57);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["extend_tot"];
             ProDataTable.SetUserOrder(dc, 58);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["sales_tax_tot"];
             ProDataTable.SetUserOrder(dc, 59);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["vat_tot"];
             ProDataTable.SetUserOrder(dc, 60);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["vat_id"];
             ProDataTable.SetUserOrder(dc, 61);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["vat_taxable"];
             ProDataTable.SetUserOrder(dc, 62);
             
             // LOGICAL columns map to bool. A row can still hold DBNull in these columns when no
             // value was set, so readers must allow for that.
-            ProDataTable.SetColumnProType(dc, ProDataType.LOGICAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_LOGICAL);
             
             dc = base.Columns["vat_reason_key"];
             ProDataTable.SetUserOrder(dc, 63);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["exchange_rate"];
             ProDataTable.SetUserOrder(dc, 64);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.DECIMAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_DECIMAL);
             
             dc = base.Columns["upd_sales_hist"];
             ProDataTable.SetUserOrder(dc, 65);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.LOGICAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_LOGICAL);
             
             dc = base.Columns["create_open_ar"];
             ProDataTable.SetUserOrder(dc, 66);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.LOGICAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_LOGICAL);
             
             dc = base.Columns["posted_to_gl"];
             ProDataTable.SetUserOrder(dc, 67);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.LOGICAL);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_LOGICAL);
             
             dc = base.Columns["orig_ref_num"];
             ProDataTable.SetUserOrder(dc, 68);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             dc = base.Columns["op_rc"];
             ProDataTable.SetUserOrder(dc, 69);
@@ -543,12 +543,12 @@ namespace RalroNo.StrongTypesNS
             // op_rc and op_error_msg are at the end of the record with the status fields. They are
             // typed like the other fields, so a result code travels back as an int and its message
             // as a string.
-            ProDataTable.SetColumnProType(dc, ProDataType.INTEGER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_INTEGER);
             
             dc = base.Columns["op_error_msg"];
             ProDataTable.SetUserOrder(dc, 70);
             
-            ProDataTable.SetColumnProType(dc, ProDataType.CHARACTER);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_CHARACTER);
             
             // The column is named "row-id" with a hyphen, which is not a legal C# identifier. The
             // field and property therefore use column_row_id and _row_idColumn. The string lookup
@@ -560,7 +560,7 @@ namespace RalroNo.StrongTypesNS
             // ROWID is the back-end record locator and is held on the .NET side as a byte[]
             // column. Treat it as an opaque value: copy it back unchanged, and never build it or
             // compare its contents.
-            ProDataTable.SetColumnProType(dc, ProDataType.ROWID);
+            ProDataTable.SetColumnProType(dc, Parameter.PRO_ROWID);
         }
         
         /// <summary>

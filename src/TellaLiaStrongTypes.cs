@@ -56,21 +56,21 @@ namespace RalroNo.StrongTypesNS {
             ProDataTable.SetUserOrder(this.Columns["remark-type"], 0);
             // The character type pairs with the string column. A type that disagrees with the .NET
             // column type breaks conversion on exchange.
-            ProDataTable.SetColumnProType(this.Columns["remark-type"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["remark-type"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(this.Columns["wo-num"], 1);
-            ProDataTable.SetColumnProType(this.Columns["wo-num"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["wo-num"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(this.Columns["operation-seq"], 2);
             // The integer type pairs with the int column, so "operation-seq" holds whole numbers
             // only.
-            ProDataTable.SetColumnProType(this.Columns["operation-seq"], ProParameter.PRO_TYPES.INTEGER);
+            ProDataTable.SetColumnProType(this.Columns["operation-seq"], Parameter.PRO_INTEGER);
 
             ProDataTable.SetUserOrder(this.Columns["remark-seq"], 3);
-            ProDataTable.SetColumnProType(this.Columns["remark-seq"], ProParameter.PRO_TYPES.INTEGER);
+            ProDataTable.SetColumnProType(this.Columns["remark-seq"], Parameter.PRO_INTEGER);
 
             ProDataTable.SetUserOrder(this.Columns["remark"], 4);
-            ProDataTable.SetColumnProType(this.Columns["remark"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["remark"], Parameter.PRO_CHARACTER);
 
         }
 
@@ -573,24 +573,24 @@ namespace RalroNo.StrongTypesNS {
         internal void SetreportComponentRemarksOEProps() {
 
             ProDataTable.SetUserOrder(this.Columns["component-remark-txt"], 0);
-            ProDataTable.SetColumnProType(this.Columns["component-remark-txt"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["component-remark-txt"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(this.Columns["component-remark-seq"], 1);
-            ProDataTable.SetColumnProType(this.Columns["component-remark-seq"], ProParameter.PRO_TYPES.INTEGER);
+            ProDataTable.SetColumnProType(this.Columns["component-remark-seq"], Parameter.PRO_INTEGER);
 
             ProDataTable.SetUserOrder(this.Columns["component-prod-key"], 2);
-            ProDataTable.SetColumnProType(this.Columns["component-prod-key"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["component-prod-key"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(this.Columns["component-prod-code"], 3);
-            ProDataTable.SetColumnProType(this.Columns["component-prod-code"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["component-prod-code"], Parameter.PRO_CHARACTER);
 
             // "wo-num" is fifth here. Code that addresses columns by position must not assume the
             // layout of report-remarks.
             ProDataTable.SetUserOrder(this.Columns["wo-num"], 4);
-            ProDataTable.SetColumnProType(this.Columns["wo-num"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["wo-num"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(this.Columns["operation-seq"], 5);
-            ProDataTable.SetColumnProType(this.Columns["operation-seq"], ProParameter.PRO_TYPES.INTEGER);
+            ProDataTable.SetColumnProType(this.Columns["operation-seq"], Parameter.PRO_INTEGER);
 
         }
 
@@ -1049,16 +1049,16 @@ namespace RalroNo.StrongTypesNS {
         internal void SetreportInstructionOEProps() {
 
             ProDataTable.SetUserOrder(this.Columns["wo-num"], 0);
-            ProDataTable.SetColumnProType(this.Columns["wo-num"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["wo-num"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(this.Columns["operation-seq"], 1);
-            ProDataTable.SetColumnProType(this.Columns["operation-seq"], ProParameter.PRO_TYPES.INTEGER);
+            ProDataTable.SetColumnProType(this.Columns["operation-seq"], Parameter.PRO_INTEGER);
 
             ProDataTable.SetUserOrder(this.Columns["seq-num"], 2);
-            ProDataTable.SetColumnProType(this.Columns["seq-num"], ProParameter.PRO_TYPES.INTEGER);
+            ProDataTable.SetColumnProType(this.Columns["seq-num"], Parameter.PRO_INTEGER);
 
             ProDataTable.SetUserOrder(this.Columns["instruction"], 3);
-            ProDataTable.SetColumnProType(this.Columns["instruction"], ProParameter.PRO_TYPES.CHARACTER);
+            ProDataTable.SetColumnProType(this.Columns["instruction"], Parameter.PRO_CHARACTER);
 
         }
 

@@ -33,13 +33,13 @@ namespace  RalroNo.StrongTypesNS
 		/// </summary>
         internal void SetWOConfirmCostOEProps() {
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["WMSImportKey"],0);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["WMSImportKey"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["WMSImportKey"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["OperationSequence"],1);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["OperationSequence"], ProDataType.Int);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["OperationSequence"], Parameter.PRO_INTEGER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["CostCode"],2);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["CostCode"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["CostCode"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["CostTime"],3);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["CostTime"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["CostTime"], Parameter.PRO_CHARACTER);
 		}
 		
 		public WOConfirmCostDataTable() {

@@ -62,42 +62,42 @@ namespace  RalroNo.StrongTypesNS
 			// expects for each field; changing an index or type here breaks the exchange with the
 			// backend table.
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["wo-num"],0);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wo-num"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wo-num"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["conf-seq"],1);
 			// conf-seq is the only integer field, matching the int DataColumn created in
 			// InitClass.
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["conf-seq"], ProDataType.Int);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["conf-seq"], Parameter.PRO_INTEGER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["wo-conf-seq"],2);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wo-conf-seq"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wo-conf-seq"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["location-key"],3);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["location-key"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["location-key"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["location-prefix"],4);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["location-prefix"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["location-prefix"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["location-name"],5);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["location-name"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["location-name"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["conf-date"],6);
 			// Date fields map to System.DateTime on the .NET side, so the time of day is not
 			// carried in conf-date.
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["conf-date"], ProDataType.Date);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["conf-date"], Parameter.PRO_DATE);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["prod-code"],7);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["prod-code"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["prod-code"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["prod-name"],8);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["prod-name"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["prod-name"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["conf-qty"],9);
 			// conf-qty is a Progress decimal and a .NET decimal, so quantities keep their
 			// fractional part without floating-point rounding.
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["conf-qty"], ProDataType.Decimal);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["conf-qty"], Parameter.PRO_DECIMAL);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["qty-um"],10);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["qty-um"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["qty-um"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["wms-sequence-num"],11);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-sequence-num"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-sequence-num"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["wms-batch-num"],12);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-batch-num"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-batch-num"], Parameter.PRO_CHARACTER);
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["wms-export-date"],13);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-export-date"], ProDataType.Date);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-export-date"], Parameter.PRO_DATE);
 			// The export time travels as text, separate from the export date column.
 			Progress.Open4GL.ProDataTable.SetUserOrder(this.Columns["wms-export-time"],14);
-			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-export-time"], ProDataType.Character);
+			Progress.Open4GL.ProDataTable.SetColumnProType(this.Columns["wms-export-time"], Parameter.PRO_CHARACTER);
 		}
 		
 		/// <summary>

@@ -7,7 +7,6 @@ namespace RalroNo.StrongTypesNS {
     using Progress.Open4GL.DynamicAPI;
     using Progress.Open4GL.Proxy;
     using Progress.Open4GL;
-    using Progress.Open4GL.DAO;
 
 
     /// <summary>
@@ -33,19 +32,19 @@ namespace RalroNo.StrongTypesNS {
         internal void SetreportContainerNotesOEProps()
         {
             ProDataTable.SetUserOrder(base.Columns["shipment-num"], 0);
-            ProDataTable.SetColumnProType(base.Columns["shipment-num"], ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(base.Columns["shipment-num"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(base.Columns["notes"], 1);
-            ProDataTable.SetColumnProType(base.Columns["notes"], ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(base.Columns["notes"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(base.Columns["container-code"], 2);
-            ProDataTable.SetColumnProType(base.Columns["container-code"], ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(base.Columns["container-code"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(base.Columns["container-num"], 3);
-            ProDataTable.SetColumnProType(base.Columns["container-num"], ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(base.Columns["container-num"], Parameter.PRO_CHARACTER);
 
             ProDataTable.SetUserOrder(base.Columns["sequence"], 4);
-            ProDataTable.SetColumnProType(base.Columns["sequence"], ProParameter.PRO_INTEGER);
+            ProDataTable.SetColumnProType(base.Columns["sequence"], Parameter.PRO_INTEGER);
 
         }
         

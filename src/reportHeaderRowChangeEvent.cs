@@ -2,8 +2,6 @@ namespace RalroNo.StrongTypesNS {
   using Progress.Open4GL.DynamicAPI;
   using Progress.Open4GL;
   using Progress.Open4GL.Exceptions;
-  using Progress.Open4GL.ProxyGen;
-  using Progress.Open4GL.DataSetProxy;
     
     
     /// <summary>

@@ -37,47 +37,47 @@ namespace RalroNo.StrongTypesNS {
         
         internal void SetreportOeOaChgOEProps() {
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["system-id"])), 0);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["system-id"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["system-id"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["print-key"])), 1);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["print-key"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["print-key"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["kind"])), 2);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["kind"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["kind"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["line-num"])), 3);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["line-num"])), global::Progress.Open4GL.proDataType.INTEGER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["line-num"])), global::Progress.Open4GL.Parameter.PRO_INTEGER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["type"])), 4);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["type"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["type"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["description"])), 5);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["description"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["description"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["amount-type"])), 6);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["amount-type"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["amount-type"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["amount"])), 7);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["amount"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["amount"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["base-qty"])), 8);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["base-qty"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["base-qty"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["um"])), 9);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["charge-amount"])), 10);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["charge-amount"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["charge-amount"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["comment"])), 11);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["comment"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["comment"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["entered-in-warehouse"])), 12);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["entered-in-warehouse"])), global::Progress.Open4GL.proDataType.LOGICAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["entered-in-warehouse"])), global::Progress.Open4GL.Parameter.PRO_LOGICAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["receipt-num"])), 13);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["receipt-num"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["receipt-num"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["invoiced-amt"])), 14);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["invoiced-amt"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["invoiced-amt"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["invoiced-complete"])), 15);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["invoiced-complete"])), global::Progress.Open4GL.proDataType.LOGICAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["invoiced-complete"])), global::Progress.Open4GL.Parameter.PRO_LOGICAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["order-num"])), 16);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["order-num"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["order-num"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["cust-key"])), 17);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["cust-key"])), global::Progress.Open4GL.proDataType.CHARACTER);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["cust-key"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["vat-rate"])), 18);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["vat-rate"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["vat-rate"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["vat-amount"])), 19);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["vat-amount"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["vat-amount"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
             SetUserOrder(((global::System.Data.DataColumn)(this.Columns["amount-with-vat"])), 20);
-            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["amount-with-vat"])), global::Progress.Open4GL.proDataType.DECIMAL);
+            SetColumnProType(((global::System.Data.DataColumn)(this.Columns["amount-with-vat"])), global::Progress.Open4GL.Parameter.PRO_DECIMAL);
         }
         
         public reportOeOaChgDataTable() {

@@ -57,37 +57,37 @@ namespace RalroNo.StrongTypesNS {
             // Column names here are the hyphenated names given in InitClass. A misspelt name
             // returns null from Columns, so the tag call gets no column.
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["system-id"])), 0);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["system-id"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["system-id"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["print-key"])), 1);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["print-key"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["print-key"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["ref-type"])), 2);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["ref-type"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["ref-type"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["ref-num"])), 3);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["ref-num"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["ref-num"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["sequence"])), 4);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["sequence"])), ((int)(Progress.Open4GL.ProParameter.PRO_INTEGER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["sequence"])), ((int)(Progress.Open4GL.Parameter.PRO_INTEGER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["type"])), 5);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["type"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["type"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["order-num"])), 6);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["order-num"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["order-num"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["remark-sequence"])), 7);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["remark-sequence"])), ((int)(Progress.Open4GL.ProParameter.PRO_INTEGER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["remark-sequence"])), ((int)(Progress.Open4GL.Parameter.PRO_INTEGER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["remark"])), 8);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["remark"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["remark"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["update-by"])), 9);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["update-by"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["update-by"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             // Date columns are tagged PRO_DATE to match their DateTime type. The paired time
             // columns stay PRO_CHARACTER because they hold strings.
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["update-date"])), 10);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["update-date"])), ((int)(Progress.Open4GL.ProParameter.PRO_DATE)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["update-date"])), ((int)(Progress.Open4GL.Parameter.PRO_DATE)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["update-time"])), 11);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["update-time"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["update-time"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["created-by"])), 12);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["created-by"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["created-by"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["created-date"])), 13);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["created-date"])), ((int)(Progress.Open4GL.ProParameter.PRO_DATE)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["created-date"])), ((int)(Progress.Open4GL.Parameter.PRO_DATE)));
             Progress.Open4GL.ProDataTable.SetUserOrder(((System.Data.DataColumn)(this.Columns["created-time"])), 14);
-            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["created-time"])), ((int)(Progress.Open4GL.ProParameter.PRO_CHARACTER)));
+            Progress.Open4GL.ProDataTable.SetColumnProType(((System.Data.DataColumn)(this.Columns["created-time"])), ((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
         }
         
         public reportOeOaRemDataTable() {

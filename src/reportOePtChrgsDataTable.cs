@@ -51,35 +51,35 @@ namespace RalroNo.StrongTypesNS {
         
         internal void SetreportOePtChrgsOEProps() {
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["pick-ticket-num"])), 0);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["pick-ticket-num"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["pick-ticket-num"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["order-num"])), 1);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["order-num"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["order-num"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["line-num-char"])), 2);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["line-num-char"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["line-num-char"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["update-by"])), 3);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["update-by"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["update-by"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["update-date"])), 4);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["update-date"])), ProParameter.PRO_DATE);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["update-date"])), Parameter.PRO_DATE);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["update-time"])), 5);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["update-time"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["update-time"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["created-by"])), 6);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["created-by"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["created-by"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["created-date"])), 7);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["created-date"])), ProParameter.PRO_DATE);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["created-date"])), Parameter.PRO_DATE);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["created-time"])), 8);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["created-time"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["created-time"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["charge-amount"])), 9);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["charge-amount"])), ProParameter.PRO_DECIMAL);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["charge-amount"])), Parameter.PRO_DECIMAL);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["use-percent"])), 10);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["use-percent"])), ProParameter.PRO_LOGICAL);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["use-percent"])), Parameter.PRO_LOGICAL);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["percentage"])), 11);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["percentage"])), ProParameter.PRO_DECIMAL);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["percentage"])), Parameter.PRO_DECIMAL);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["comment"])), 12);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["comment"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["comment"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["type"])), 13);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["type"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["type"])), Parameter.PRO_CHARACTER);
             ProDataTable.SetUserOrder(((DataColumn)(this.Columns["original-sequence"])), 14);
-            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["original-sequence"])), ProParameter.PRO_CHARACTER);
+            ProDataTable.SetColumnProType(((DataColumn)(this.Columns["original-sequence"])), Parameter.PRO_CHARACTER);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -41,63 +41,63 @@ namespace RalroNo.StrongTypesNS {
           internal void SetttArPaymentRemitOEProps() {
         SetUserOrder(base.Columns["system-id"], 0);;
     SetColumnProType(
-          base.Columns["system-id"], ProDataType.Char);    SetUserOrder(base.Columns["address-1"], 1);;
+          base.Columns["system-id"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["address-1"], 1);;
     SetColumnProType(
-          base.Columns["address-1"], ProDataType.Char);    SetUserOrder(base.Columns["address-2"], 2);;
+          base.Columns["address-1"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["address-2"], 2);;
     SetColumnProType(
-          base.Columns["address-2"], ProDataType.Char);    SetUserOrder(base.Columns["address-3"], 3);;
+          base.Columns["address-2"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["address-3"], 3);;
     SetColumnProType(
-          base.Columns["address-3"], ProDataType.Char);    SetUserOrder(base.Columns["city"], 4);;
+          base.Columns["address-3"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["city"], 4);;
     SetColumnProType(
-          base.Columns["city"], ProDataType.Char);    SetUserOrder(base.Columns["state"], 5);;
+          base.Columns["city"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["state"], 5);;
     SetColumnProType(
-          base.Columns["state"], ProDataType.Char);    SetUserOrder(base.Columns["postal-code"], 6);;
+          base.Columns["state"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["postal-code"], 6);;
     SetColumnProType(
-          base.Columns["postal-code"], ProDataType.Char);    SetUserOrder(base.Columns["country"], 7);;
+          base.Columns["postal-code"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["country"], 7);;
     SetColumnProType(
-          base.Columns["country"], ProDataType.Char);    SetUserOrder(base.Columns["phone"], 8);;
+          base.Columns["country"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["phone"], 8);;
     SetColumnProType(
-          base.Columns["phone"], ProDataType.Char);    SetUserOrder(base.Columns["fax"], 9);;
+          base.Columns["phone"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["fax"], 9);;
     SetColumnProType(
-          base.Columns["fax"], ProDataType.Char);    SetUserOrder(base.Columns["update-by"], 10);;
+          base.Columns["fax"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["update-by"], 10);;
     SetColumnProType(
-          base.Columns["update-by"], ProDataType.Char);    SetUserOrder(base.Columns["update-date"], 11);;
+          base.Columns["update-by"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["update-date"], 11);;
     SetColumnProType(
-          base.Columns["update-date"], ProDataType.Date);    SetUserOrder(base.Columns["update-time"], 12);;
+          base.Columns["update-date"], Parameter.PRO_DATE);    SetUserOrder(base.Columns["update-time"], 12);;
     SetColumnProType(
-          base.Columns["update-time"], ProDataType.Char);    SetUserOrder(base.Columns["created-by"], 13);;
+          base.Columns["update-time"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["created-by"], 13);;
     SetColumnProType(
-          base.Columns["created-by"], ProDataType.Char);    SetUserOrder(base.Columns["created-date"], 14);;
+          base.Columns["created-by"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["created-date"], 14);;
     SetColumnProType(
-          base.Columns["created-date"], ProDataType.Date);    SetUserOrder(base.Columns["reserved-custom"], 15);;
+          base.Columns["created-date"], Parameter.PRO_DATE);    SetUserOrder(base.Columns["reserved-custom"], 15);;
     SetColumnProType(
-          base.Columns["reserved-custom"], ProDataType.Char);    SetUserOrder(base.Columns["reserved-standard"], 16);;
+          base.Columns["reserved-custom"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["reserved-standard"], 16);;
     SetColumnProType(
-          base.Columns["reserved-standard"], ProDataType.Char);    SetUserOrder(base.Columns["email-address"], 17);;
+          base.Columns["reserved-standard"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["email-address"], 17);;
     SetColumnProType(
-          base.Columns["email-address"], ProDataType.Char);    SetUserOrder(base.Columns["county"], 18);;
+          base.Columns["email-address"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["county"], 18);;
     SetColumnProType(
-          base.Columns["county"], ProDataType.Char);    SetUserOrder(base.Columns["active"], 19);;
+          base.Columns["county"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["active"], 19);;
     SetColumnProType(
-          base.Columns["active"], ProDataType.Logical);    SetUserOrder(base.Columns["attention"], 20);;
+          base.Columns["active"], Parameter.PRO_LOGICAL);    SetUserOrder(base.Columns["attention"], 20);;
     SetColumnProType(
-          base.Columns["attention"], ProDataType.Char);    SetUserOrder(base.Columns["dnu-postal-extension"], 21);;
+          base.Columns["attention"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["dnu-postal-extension"], 21);;
     SetColumnProType(
-          base.Columns["dnu-postal-extension"], ProDataType.Char);    SetUserOrder(base.Columns["remit-to-id"], 22);;
+          base.Columns["dnu-postal-extension"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["remit-to-id"], 22);;
     SetColumnProType(
-          base.Columns["remit-to-id"], ProDataType.Char);    SetUserOrder(base.Columns["remit-to-key"], 23);;
+          base.Columns["remit-to-id"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["remit-to-key"], 23);;
     SetColumnProType(
-          base.Columns["remit-to-key"], ProDataType.Char);    SetUserOrder(base.Columns["remit-to-name"], 24);;
+          base.Columns["remit-to-key"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["remit-to-name"], 24);;
     SetColumnProType(
-          base.Columns["remit-to-name"], ProDataType.Char);    SetUserOrder(base.Columns["primary-address"], 25);;
+          base.Columns["remit-to-name"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["primary-address"], 25);;
     SetColumnProType(
-          base.Columns["primary-address"], ProDataType.Logical);    SetUserOrder(base.Columns["reserved-free"], 26);;
+          base.Columns["primary-address"], Parameter.PRO_LOGICAL);    SetUserOrder(base.Columns["reserved-free"], 26);;
     SetColumnProType(
-          base.Columns["reserved-free"], ProDataType.Char);    SetUserOrder(base.Columns["created-time"], 27);;
+          base.Columns["reserved-free"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["created-time"], 27);;
     SetColumnProType(
-          base.Columns["created-time"], ProDataType.Char);    SetUserOrder(base.Columns["reserved-support"], 28);;
+          base.Columns["created-time"], Parameter.PRO_CHARACTER);    SetUserOrder(base.Columns["reserved-support"], 28);;
     SetColumnProType(
-          base.Columns["reserved-support"], ProDataType.Char);
+          base.Columns["reserved-support"], Parameter.PRO_CHARACTER);
     }
         
     public ttArPaymentRemitDataTable() {

@@ -7,7 +7,6 @@ namespace RalroNo.StrongTypesNS {
     using Progress.Open4GL.DynamicAPI;
     using Progress.Open4GL.Proxy;
     using Progress.Open4GL;
-    using Progress.Open4GL.DAO;
     
     
     /// <summary>

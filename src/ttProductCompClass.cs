@@ -40,49 +40,49 @@ namespace RalroNo.StrongTypesNS {
 			// DATE here, while update-time and created-time stay CHARACTER, just as their
 			// DataColumns are string.
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["system-id"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["comp-class-key"]), 1);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["comp-class-key"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["comp-class-id"]), 2);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["comp-class-id"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["comp-class-name"]), 3);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["comp-class-name"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["comp-class-desc"]), 4);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["comp-class-desc"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["update-by"]), 5);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["update-by"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["update-time"]), 6);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["update-time"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["update-date"]), 7);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["update-date"]),
-			((int)(Progress.Open4GL.ProType.DATE)));
+			((int)(Progress.Open4GL.Parameter.PRO_DATE)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["created-by"]), 8);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["created-by"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["created-date"]), 9);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["created-date"]),
-			((int)(Progress.Open4GL.ProType.DATE)));
+			((int)(Progress.Open4GL.Parameter.PRO_DATE)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["reserved-standard"]), 10);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["reserved-standard"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["reserved-custom"]), 11);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["reserved-custom"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["reserved-free"]), 12);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["reserved-free"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["created-time"]), 13);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["created-time"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
 			Progress.Open4GL.ProDataTable.SetUserOrder((global::System.Data.DataColumn)(this.Columns["reserved-support"]), 14);
 			Progress.Open4GL.ProDataTable.SetColumnProType((global::System.Data.DataColumn)(this.Columns["reserved-support"]),
-			((int)(Progress.Open4GL.ProType.CHARACTER)));
+			((int)(Progress.Open4GL.Parameter.PRO_CHARACTER)));
         }
 
         public ttProductCompClassDataTable() {

@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using Progress.Util;
-using Progress.Data;
 using System.Data;
 using System.ComponentModel.Design.Serialization;
 

@@ -52,45 +52,45 @@ namespace RalroNo.StrongTypesNS {
         
         internal void SetttUmOEProps() {
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["active"])), 0);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["active"])), global::Progress.Open4GL.ProParameter.PRO_LOGICAL);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["active"])), global::Progress.Open4GL.Parameter.PRO_LOGICAL);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["um"])), 1);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["description"])), 2);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["description"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["description"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["internal"])), 3);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["internal"])), global::Progress.Open4GL.ProParameter.PRO_LOGICAL);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["internal"])), global::Progress.Open4GL.Parameter.PRO_LOGICAL);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["um-type"])), 4);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um-type"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um-type"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["created-by"])), 5);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["created-by"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["created-by"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["created-date"])), 6);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["created-date"])), global::Progress.Open4GL.ProParameter.PRO_DATE);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["created-date"])), global::Progress.Open4GL.Parameter.PRO_DATE);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["update-by"])), 7);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["update-by"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["update-by"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["update-date"])), 8);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["update-date"])), global::Progress.Open4GL.ProParameter.PRO_DATE);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["update-date"])), global::Progress.Open4GL.Parameter.PRO_DATE);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["update-time"])), 9);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["update-time"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["update-time"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["reserved-standard"])), 10);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-standard"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-standard"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["reserved-custom"])), 11);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-custom"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-custom"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["um-key"])), 12);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um-key"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um-key"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["um-code"])), 13);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um-code"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["um-code"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["reserved-free"])), 14);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-free"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-free"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["created-time"])), 15);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["created-time"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["created-time"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["reserved-support"])), 16);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-support"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["reserved-support"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["volume-um"])), 17);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["volume-um"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["volume-um"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["gtin-prefix"])), 18);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["gtin-prefix"])), global::Progress.Open4GL.ProParameter.PRO_INTEGER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["gtin-prefix"])), global::Progress.Open4GL.Parameter.PRO_INTEGER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder(((global::System.Data.DataColumn)(this.Columns["length-um"])), 19);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["length-um"])), global::Progress.Open4GL.ProParameter.PRO_CHARACTER);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType(((global::System.Data.DataColumn)(this.Columns["length-um"])), global::Progress.Open4GL.Parameter.PRO_CHARACTER);
         }
         
         public ttUmDataTable() {

@@ -5,7 +5,6 @@ namespace RalroNo.StrongTypesNS {
     using System.Xml;
     using Progress.Open4GL.DynamicAPI;
     using Progress.Open4GL.Exceptions;
-    using Progress.Open4GL.ProDataSetBuilder;
     using Progress.Open4GL;
     /// <summary>
     ///Represents the strongly named DataTable class.

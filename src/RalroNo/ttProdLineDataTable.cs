@@ -43,21 +43,21 @@ public class ttProdLineDataTable : ProDataTable, global::System.Collections.IEnu
             // is Integer and "has-err" is Logical; every other column is Character, including
             // "field-number".
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["prod-code"],0);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["prod-code"],(int)ProDataType.Character);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["prod-code"],(int)Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["field-key"],1);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["field-key"],(int)ProDataType.Character);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["field-key"],(int)Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["location-prefix"],2);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["location-prefix"],(int)ProDataType.Character);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["location-prefix"],(int)Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["field-number"],3);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["field-number"],(int)ProDataType.Character);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["field-number"],(int)Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["new-value"],4);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["new-value"],(int)ProDataType.Character);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["new-value"],(int)Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["um"],5);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["um"],(int)ProDataType.Character);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["um"],(int)Parameter.PRO_CHARACTER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["line-num"],6);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["line-num"],(int)ProDataType.Integer);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["line-num"],(int)Parameter.PRO_INTEGER);
             global::Progress.Open4GL.ProDataTable.SetUserOrder((System.Data.DataColumn)this.Columns["has-err"],7);
-            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["has-err"],(int)ProDataType.Logical);
+            global::Progress.Open4GL.ProDataTable.SetColumnProType((System.Data.DataColumn)this.Columns["has-err"],(int)Parameter.PRO_LOGICAL);
     }
     
 
