@@ -1,39 +1,5 @@
 namespace RalroNo.StrongTypesNS
 {
-	/// <summary>
-	///Row event argument class.
-	///</summary>
-	public class WOInventoryAdjustHeaderRowChangeEvent : System.EventArgs
-	{
-		private WOInventoryAdjustHeaderRow eventRow;
-		private System.Data.DataRowAction eventAction;
-		
-		[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		public WOInventoryAdjustHeaderRowChangeEvent(WOInventoryAdjustHeaderRow row, System.Data.DataRowAction action)
-		{
-			this.eventRow = row;
-			this.eventAction = action;
-		}
-		
-		[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		public WOInventoryAdjustHeaderRow Row
-		{
-			get
-			{
-				return this.eventRow;
-			}
-		}
-		
-		[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		public System.Data.DataRowAction Action
-		{
-			get
-			{
-				return this.eventAction;
-			}
-		}
-	}
-	
 	[global::System.Serializable()]
 	[global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
