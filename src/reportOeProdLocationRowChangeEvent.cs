@@ -8,4 +8,35 @@ namespace RalroNo.StrongTypesNS {
     /// </summary>
     public delegate void reportOeProdLocationRowChangeEventHandler(object sender, reportOeProdLocationRowChangeEvent e);
     #endregion
+    
+    /// <summary>
+    ///Row event argument class
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class reportOeProdLocationRowChangeEvent : global::System.EventArgs {
+        
+        private reportOeProdLocationRow eventRow;
+        
+        private global::System.Data.DataRowAction eventAction;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public reportOeProdLocationRowChangeEvent(reportOeProdLocationRow row, global::System.Data.DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public reportOeProdLocationRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
+    }
 }

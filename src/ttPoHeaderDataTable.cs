@@ -1,4 +1,5 @@
 using Progress.Open4GL.Proxy;
+using Progress.Open4GL;
 
 namespace RalroNo.StrongTypesNS {
     
