@@ -8,4 +8,35 @@ namespace RalroNo.StrongTypesNS {
     /// </summary>
     public delegate void reportShipmentNotesRowChangeEventHandler(object sender, reportShipmentNotesRowChangeEvent e);
     #endregion
+    
+    /// <summary>
+    ///Row event argument class
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public class reportShipmentNotesRowChangeEvent : global::System.EventArgs {
+        
+        private reportShipmentNotesRow eventRow;
+        
+        private global::System.Data.DataRowAction eventAction;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public reportShipmentNotesRowChangeEvent(reportShipmentNotesRow row, global::System.Data.DataRowAction action) {
+            this.eventRow = row;
+            this.eventAction = action;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public reportShipmentNotesRow Row {
+            get {
+                return this.eventRow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.DataRowAction Action {
+            get {
+                return this.eventAction;
+            }
+        }
+    }
 }
