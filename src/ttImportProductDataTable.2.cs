@@ -1409,7 +1409,16 @@ namespace RalroNo.StrongTypesNS
         /// Typed counterpart of the standard RowChanging notification. It is null until a handler
         /// subscribes.
         /// </summary>
-        public event ttImportProductRowChangeEventHandler ttImportProductRowChanging;
+        public event ttImportProductRowChangeEventHandler ttImportProductRowChanging {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.rowChangingHandler += value;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.rowChangingHandler -= value;
+            }
+        }
     }
 }
 #pragma warning restore 1591

@@ -565,5 +565,64 @@ namespace RalroNo.StrongTypesNS {
             this.columnopErr = new global::System.Data.DataColumn("opErr", typeof(bool), null, global::System.Data.MappingType.Element);
             base.Columns.Add(this.columnopErr);
         }
+        
+        /// <summary>
+        /// Returns a detached typed row with this table's schema. It is not in Rows until it is
+        /// added.
+        /// </summary>
+        public ttImportProductRow NewttImportProductRow() {
+            return ((ttImportProductRow)(this.NewRow()));
+        }
+        
+        /// <summary>
+        /// Makes every row created for this table a ttImportProductRow, which the casts in the
+        /// indexer and event methods depend on.
+        /// </summary>
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+            return new ttImportProductRow(builder);
+        }
+        
+        /// <summary>
+        /// Tells the base which row type this table creates.
+        /// </summary>
+        protected override global::System.Type GetRowType() {
+            return typeof(ttImportProductRow);
+        }
+        
+        protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowChanged(e);
+            if ((this.jf != null)) {
+                this.jf(this, new ttImportProductRowChangeEvent(((ttImportProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowChanging(e);
+            if ((this.rowChangingHandler != null)) {
+                this.rowChangingHandler(this, new ttImportProductRowChangeEvent(((ttImportProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowDeleted(e);
+            if ((this.jh != null)) {
+                this.jh(this, new ttImportProductRowChangeEvent(((ttImportProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowDeleting(e);
+            if ((this.jg != null)) {
+                this.jg(this, new ttImportProductRowChangeEvent(((ttImportProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        /// <summary>
+        /// Removes the row from the table outright rather than marking it deleted, so no deletion
+        /// is recorded for it. A row not in the table throws.
+        /// </summary>
+        public void RemovettImportProductRow(ttImportProductRow row) {
+            this.Rows.Remove(row);
+        }
     }
 }

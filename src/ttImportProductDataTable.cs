@@ -585,15 +585,15 @@ namespace RalroNo.StrongTypesNS {
         /// This handler is separate from the changing handler above. A subscriber to one is not
         /// notified through the other.
         /// </summary>
-        private ttImportProductRowChangeEventHandler rowChangedHandler;
+        private ttImportProductRowChangeEventHandler jf;
 
-        private ttImportProductRowChangeEventHandler rowDeletingHandler;
+        private ttImportProductRowChangeEventHandler jg;
 
         /// <summary>
         /// The deleting and deleted handlers are separate fields. A subscriber to one is not told
         /// about the other, and each stays null until something subscribes to it.
         /// </summary>
-        private ttImportProductRowChangeEventHandler rowDeletedHandler;    }
+        private ttImportProductRowChangeEventHandler jh;    }
 }
 
 #pragma warning restore 1591

@@ -547,5 +547,64 @@ namespace RalroNo.StrongTypesNS {
 			// exchanged positionally must then supply that extra field.
 			base.Columns.Add(this.column_inv_printer_web);
 		}
+		
+		/// <summary>
+		/// Returns a detached typed row with this table's schema. It is not in Rows until it is
+		/// added.
+		/// </summary>
+		public ttLocationSalesRow NewttLocationSalesRow() {
+			return ((ttLocationSalesRow)(this.NewRow()));
+		}
+		
+		/// <summary>
+		/// Makes every row created for this table a ttLocationSalesRow, which the casts in the
+		/// indexer and event methods depend on.
+		/// </summary>
+		protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+			return new ttLocationSalesRow(builder);
+		}
+		
+		/// <summary>
+		/// Tells the base which row type this table creates.
+		/// </summary>
+		protected override global::System.Type GetRowType() {
+			return typeof(ttLocationSalesRow);
+		}
+		
+		protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+			base.OnRowChanged(e);
+			if ((this.cd != null)) {
+				this.cd(this, new ttLocationSalesRowChangeEvent(((ttLocationSalesRow)(e.Row)), e.Action));
+			}
+		}
+		
+		protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+			base.OnRowChanging(e);
+			if ((this.cc != null)) {
+				this.cc(this, new ttLocationSalesRowChangeEvent(((ttLocationSalesRow)(e.Row)), e.Action));
+			}
+		}
+		
+		protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+			base.OnRowDeleted(e);
+			if ((this.cf != null)) {
+				this.cf(this, new ttLocationSalesRowChangeEvent(((ttLocationSalesRow)(e.Row)), e.Action));
+			}
+		}
+		
+		protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+			base.OnRowDeleting(e);
+			if ((this.ce != null)) {
+				this.ce(this, new ttLocationSalesRowChangeEvent(((ttLocationSalesRow)(e.Row)), e.Action));
+			}
+		}
+		
+		/// <summary>
+		/// Removes the row from the table outright rather than marking it deleted, so no deletion
+		/// is recorded for it. A row not in the table throws.
+		/// </summary>
+		public void RemovettLocationSalesRow(ttLocationSalesRow row) {
+			this.Rows.Remove(row);
+		}
 	}
 }

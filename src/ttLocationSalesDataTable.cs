@@ -286,5 +286,9 @@ namespace RalroNo.StrongTypesNS {
         private global::System.Data.DataColumn column_wo_printer_web;
         private global::System.Data.DataColumn column_inv_agent;
         private global::System.Data.DataColumn column_inv_printer_web;
+        private ttLocationSalesRowChangeEventHandler cc;
+        private ttLocationSalesRowChangeEventHandler cd;
+        private ttLocationSalesRowChangeEventHandler ce;
+        private ttLocationSalesRowChangeEventHandler cf;
     }
 }

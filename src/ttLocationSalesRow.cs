@@ -5,14 +5,6 @@ namespace RalroNo.StrongTypesNS {
     public partial class ttLocationSalesRow : global::System.Data.DataRow {
 
         /// <summary>
-        /// This value is a plain member of the row object, not a column of ttLocationSales. It is
-        /// not stored in the table, so it does not travel with the DataSet when the rows are
-        /// serialized, merged or copied. RejectChanges does not roll it back, and it is not seen by
-        /// Select, DataView filters or row state tracking. Each row instance starts with null here.
-        /// </summary>
-        public string currency { get; set; }
-        
-        /// <summary>
         /// Typed reference to the owning table, so every accessor can reach its DataColumn fields
         /// without casting this.Table on each call. It is set once in the constructor and never
         /// reassigned, so a row must never be moved to a table of another type.

@@ -613,5 +613,64 @@ namespace RalroNo.StrongTypesNS {
                             this.column_system_id,
                             this.column_product_key}, false));
         }
+        
+        /// <summary>
+        /// Returns a detached typed row with this table's schema. It is not in Rows until it is
+        /// added.
+        /// </summary>
+        public ttProductRow NewttProductRow() {
+            return ((ttProductRow)(this.NewRow()));
+        }
+        
+        /// <summary>
+        /// Makes every row created for this table a ttProductRow, which the casts in the
+        /// indexer and event methods depend on.
+        /// </summary>
+        protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+            return new ttProductRow(builder);
+        }
+        
+        /// <summary>
+        /// Tells the base which row type this table creates.
+        /// </summary>
+        protected override global::System.Type GetRowType() {
+            return typeof(ttProductRow);
+        }
+        
+        protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowChanged(e);
+            if ((this.fg != null)) {
+                this.fg(this, new ttProductRowChangeEvent(((ttProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowChanging(e);
+            if ((this.ff != null)) {
+                this.ff(this, new ttProductRowChangeEvent(((ttProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowDeleted(e);
+            if ((this.fi != null)) {
+                this.fi(this, new ttProductRowChangeEvent(((ttProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+            base.OnRowDeleting(e);
+            if ((this.fh != null)) {
+                this.fh(this, new ttProductRowChangeEvent(((ttProductRow)(e.Row)), e.Action));
+            }
+        }
+        
+        /// <summary>
+        /// Removes the row from the table outright rather than marking it deleted, so no deletion
+        /// is recorded for it. A row not in the table throws.
+        /// </summary>
+        public void RemovettProductRow(ttProductRow row) {
+            this.Rows.Remove(row);
+        }
     }
 }

@@ -7,11 +7,6 @@ using RalroNo.StrongTypesNS;
 
 namespace RalroNo.StrongTypesNS
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
     public partial class ttProductDataTable : Progress.Open4GL.ProDataTable, System.Collections.IEnumerable
     {
         
@@ -616,9 +611,9 @@ namespace RalroNo.StrongTypesNS
         private global::System.Data.DataColumn column_bill_and_hold_variance_mask;
 
         private global::System.Data.DataColumn column_ss_carton;
-        private ttProductRowChangeEventHandler fcttProductRowChanging;
-        private ttProductRowChangeEventHandler fcttProductRowChanged;
-        private ttProductRowChangeEventHandler fcttProductRowDeleting;
-        private ttProductRowChangeEventHandler fcttProductRowDeleted;
+        private ttProductRowChangeEventHandler ff;
+        private ttProductRowChangeEventHandler fg;
+        private ttProductRowChangeEventHandler fh;
+        private ttProductRowChangeEventHandler fi;
     }
 }
