@@ -249,6 +249,10 @@ namespace RalroNo.StrongTypesNS {
             return ((PurchaseOrderEmailRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PurchaseOrderEmailDataTable());
+        }
+
         /// <summary>
         /// DataTable.NewRow calls this method, so every row this table creates is a
         /// PurchaseOrderEmailRow.

@@ -53,6 +53,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ContLotDetailsRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ContLotDetailsDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new ContLotDetailsRow(builder);
         }

@@ -2141,6 +2141,10 @@ namespace RalroNo.StrongTypesNS {
             return ((OEImportHdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new OEImportHdrDataTable());
+        }
+
         /// <summary>
         /// Every row the table creates, including rows built during deserialization and merges,
         /// comes through here. This override is what makes the OEImportHdrRow casts elsewhere in

@@ -1136,6 +1136,10 @@ namespace RalroNo.StrongTypesNS {
             return ((OEImportLineRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new OEImportLineDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new OEImportLineRow(builder);
         }

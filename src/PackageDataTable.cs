@@ -400,6 +400,10 @@ namespace RalroNo.StrongTypesNS {
         }
 #endregion
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PackageDataTable());
+        }
+
         /// <summary>
         /// Overriding this hook and GetRowType makes NewRow and the row collection produce
         /// PackageRow objects, which the casts in the indexer, NewPackageRow and the event handlers

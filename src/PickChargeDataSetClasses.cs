@@ -573,6 +573,10 @@ namespace RalroNo.StrongTypesNS {
             return ((PickChargeRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PickChargeDataTable());
+        }
+
         /// <summary>
         /// Every row the table creates goes through here. That is what makes the casts to
         /// PickChargeRow elsewhere in this class valid.

@@ -470,6 +470,10 @@ namespace RalroNo.StrongTypesNS {
             return ((PickHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PickHeaderDataTable());
+        }
+
         protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
             return new PickHeaderRow(builder);
         }

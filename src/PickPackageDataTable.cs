@@ -364,6 +364,10 @@ namespace RalroNo.StrongTypesNS {
             return ((PickPackageRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PickPackageDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new PickPackageRow(builder);
         }

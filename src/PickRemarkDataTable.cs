@@ -337,6 +337,10 @@ namespace RalroNo.StrongTypesNS
 			return ((PickRemarkRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new PickRemarkDataTable());
+		}
+
 		protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
 			return new PickRemarkRow(builder);
 		}

@@ -216,6 +216,10 @@
             return ((PickTagRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PickTagDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new PickTagRow(builder);
         }

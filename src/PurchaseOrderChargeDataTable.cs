@@ -358,6 +358,10 @@ namespace RalroNo.StrongTypesNS {
             return ((PurchaseOrderChargeRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PurchaseOrderChargeDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new PurchaseOrderChargeRow(builder);
         }

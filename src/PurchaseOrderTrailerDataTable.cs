@@ -870,6 +870,10 @@ namespace RalroNo.StrongTypesNS {
             return ((PurchaseOrderTrailerRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new PurchaseOrderTrailerDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new PurchaseOrderTrailerRow(builder);
         }

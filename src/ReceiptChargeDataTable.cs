@@ -389,6 +389,10 @@ namespace RalroNo.StrongTypesNS
             return ((ReceiptChargeRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReceiptChargeDataTable());
+        }
+
         protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder)
         {
             return new ReceiptChargeRow(builder);

@@ -332,6 +332,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ReceiptCountCompleteRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReceiptCountCompleteDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this for every new row, which makes every row in this table a
         /// ReceiptCountCompleteRow. The casts in the indexer and the events rely on this.

@@ -322,6 +322,10 @@ namespace RalroNo.StrongTypesNS {
 			return ((ReceiptCountCreateRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new ReceiptCountCreateDataTable());
+		}
+
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
 			return new ReceiptCountCreateRow(builder);

@@ -403,6 +403,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ReceiptCountEntryRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReceiptCountEntryDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ReceiptCountEntryRow(builder);
         }

@@ -304,6 +304,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ReceiptHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReceiptHeaderDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new ReceiptHeaderRow(builder);
         }

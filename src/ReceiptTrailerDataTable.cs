@@ -457,6 +457,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ReceiptTrailerRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReceiptTrailerDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
         {
             return new ReceiptTrailerRow(builder);

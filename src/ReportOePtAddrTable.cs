@@ -515,6 +515,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtAddrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtAddrDataTable());
+        }
+
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportOePtAddrRow(builder);

@@ -319,6 +319,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ReturnReceiptHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReturnReceiptHeaderDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ReturnReceiptHeaderRow(builder);
         }

@@ -413,6 +413,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ShipmentChargeRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ShipmentChargeDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this for every new row, so NewRow and NewShipmentChargeRow always
         /// produce ShipmentChargeRow instances. That is what makes the casts in the indexer and the

@@ -677,6 +677,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ShipmentRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ShipmentDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ShipmentRow(builder);
         }

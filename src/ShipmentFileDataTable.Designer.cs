@@ -232,6 +232,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ShipmentFileRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ShipmentFileDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ShipmentFileRow(builder);
         }

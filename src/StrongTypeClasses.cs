@@ -419,6 +419,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttForecastPosRegionRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttForecastPosRegionDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this for every new row, so all rows in this table are
         /// ttForecastPosRegionRow instances. The event handlers and the indexer depend on that

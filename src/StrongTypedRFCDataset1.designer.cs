@@ -170,6 +170,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttWarningsRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttWarningsDataTable());
+        }
+
         /// <summary>
         ///Creates a new ttWarningsRow object specifyng the builder to use.
         ///</summary>

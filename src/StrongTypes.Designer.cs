@@ -337,6 +337,10 @@ namespace RalroNo.StrongTypesNS {
             return ((QOHComparisonRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new QOHComparisonDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new QOHComparisonRow(builder);
         }

@@ -1487,6 +1487,10 @@ namespace RalroNo.StrongTypesNS
             return ((tt_arinvhdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new tt_arinvhdrDataTable());
+        }
+
         /// <summary>
         /// The hook that makes NewRow return the typed row class rather than a plain DataRow.
         /// GetRowType below must name the same class.

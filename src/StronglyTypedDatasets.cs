@@ -837,6 +837,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustPickGroupRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustPickGroupDataTable());
+        }
+
         /// <summary>
         ///Required method for DataTable class.
         ///</summary>

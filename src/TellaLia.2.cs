@@ -888,6 +888,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttContTrlRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttContTrlDataTable());
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override System.Data.DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttContTrlRow(builder);

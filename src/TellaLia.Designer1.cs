@@ -481,6 +481,10 @@ namespace RalroNo.StrongTypesNS {
         }
         
         // *******************************************************************
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttProductCompBookDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             // This is the only place typed rows are built, which is why the casts in the indexer,
             // the event overrides and the row constructor hold.

@@ -276,6 +276,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportRemarksRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportRemarksDataTable());
+        }
+
         /// <summary>
         /// Called by NewRow. Returning the typed row here is what makes every (reportRemarksRow)
         /// cast in this class valid.
@@ -958,6 +962,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportInstructionRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportInstructionDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow return reportInstructionRow, which every cast in this table relies on.
         /// </summary>

@@ -494,6 +494,10 @@ namespace RalroNo.StrongTypesNS {
             return ((WOConfirmHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new WOConfirmHeaderDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow and the loaders produce WOConfirmHeaderRow instances. The casts elsewhere
         /// in this class depend on this.

@@ -267,6 +267,10 @@ namespace RalroNo.StrongTypesNS {
             return ((WOConfirmTrailerRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new WOConfirmTrailerDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new WOConfirmTrailerRow(builder);
         }

@@ -293,6 +293,10 @@ namespace RalroNo.StrongTypesNS
 			return ((WOInventoryAdjustHeaderRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new WOInventoryAdjustHeaderDataTable());
+		}
+
 		protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) 
 		{
 			return new WOInventoryAdjustHeaderRow(builder);

@@ -406,6 +406,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ReturnReceiptTrailerRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ReturnReceiptTrailerDataTable());
+        }
+
         /// <summary>
         /// The framework calls this for every new row, so all rows in this table are
         /// ReturnReceiptTrailerRow instances. The casts in the indexer and the event handlers

@@ -604,6 +604,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttShipmentRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttShipmentDataTable());
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new ttShipmentRow(builder);

@@ -172,6 +172,10 @@ namespace  RalroNo.StrongTypesNS
             return ((WOConfirmCostRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new WOConfirmCostDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new WOConfirmCostRow(builder);
         }

@@ -414,6 +414,10 @@ namespace  RalroNo.StrongTypesNS
             return ((reportWoConfRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportWoConfDataTable());
+        }
+
         /// <summary>
         /// Called by NewRow, so every row this table creates is a reportWoConfRow and the casts
         /// elsewhere succeed.

@@ -698,6 +698,10 @@ namespace RalroNo.StrongTypesNS{
             return ((ttPoShiptoAddressRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoShiptoAddressDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this for every new row, which makes all rows of this table
         /// ttPoShiptoAddressRow instances. The casts in the indexer and the events depend on that.

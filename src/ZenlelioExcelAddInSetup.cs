@@ -346,6 +346,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoHdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoHdrDataTable());
+        }
+
         /// <summary>
         /// Every row made by this table is a ttPoHdrRow. The typed indexer and the event handlers
         /// below cast to that type and depend on this.

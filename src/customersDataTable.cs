@@ -323,6 +323,10 @@ namespace RalroNo.StrongTypesNS
 		public customersRow NewcustomersRow() {
 			return ((customersRow)(NewRow()));
 		}
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new customersDataTable());
+		}
+
 		/// <summary>
 		/// Makes NewRow build customersRow instances, so the casts to customersRow in this class
 		/// succeed.

@@ -329,6 +329,10 @@ namespace RalroNo.StrongTypesNS {
             return ((WMSStatRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new WMSStatDataTable());
+        }
+
         /// <summary>
         /// Rows created through NewRow are WMSStatRow instances. The casts in the indexer, in
         /// AddWMSStatRow and in the event handlers depend on this.

@@ -346,6 +346,10 @@ namespace RalroNo.StrongTypesNS {
             return ((inventoryRecordRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new inventoryRecordDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new inventoryRecordRow(builder);
         }

@@ -230,6 +230,10 @@ namespace RalroNo.StrongTypesNS
 			return ((orderRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new orderDataTable());
+		}
+
 		[DebuggerNonUserCode()]
 		protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 		{

@@ -231,6 +231,10 @@ namespace RalroNo.StrongTypesNS {
             return ((orderHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new orderHeaderDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new orderHeaderRow(builder);
         }

@@ -302,6 +302,10 @@ namespace RalroNo.StrongTypesNS
 			return ((poshipmentRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new poshipmentDataTable());
+		}
+
 		[DebuggerNonUserCode()]
 		protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 		{

@@ -460,6 +460,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportAlertSentRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportAlertSentDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow return reportAlertSentRow, which the casts in this class depend on.
         /// </summary>

@@ -237,6 +237,10 @@ using RalroNo.StrongTypesNS;
             return ((reportComponentRemarksRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportComponentRemarksDataTable());
+        }
+
         protected override System.Data.DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportComponentRemarksRow(builder);
         }

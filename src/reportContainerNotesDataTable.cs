@@ -193,6 +193,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportContainerNotesRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportContainerNotesDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportContainerNotesRow(builder);
         }

@@ -2250,6 +2250,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportDataRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportDataDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportDataRow(builder);
         }

@@ -986,6 +986,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportHeaderDataTable());
+        }
+
         /// <summary>
         /// Lets the base table build rows of the typed row class. This is what makes the casts to
         /// reportHeaderRow in this class valid.

@@ -375,6 +375,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportMfgcanRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportMfgcanDataTable());
+        }
+
         /// <summary>
         ///Creates a new reportMfgcanRow instance using the specified builder.
         ///</summary>

@@ -402,6 +402,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeOaChgRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeOaChgDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportOeOaChgRow(builder);
         }

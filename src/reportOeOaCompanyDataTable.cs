@@ -281,6 +281,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeOaCompanyRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeOaCompanyDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportOeOaCompanyRow(builder);
         }

@@ -2493,6 +2493,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeOaHdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeOaHdrDataTable());
+        }
+
         /// <summary>
         /// Makes every row this table creates a reportOeOaHdrRow, which is why the casts elsewhere
         /// in the class succeed.

@@ -2209,6 +2209,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeOaItmRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeOaItmDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow and rows loaded from data produce reportOeOaItmRow instances. The casts in
         /// the indexer, the add methods and the event overrides rely on this.

@@ -301,6 +301,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeOaPpRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeOaPpDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow produce the typed row. The casts in the indexer, the events and the row
         /// constructor depend on it.

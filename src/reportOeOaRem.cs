@@ -385,6 +385,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeOaRemRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeOaRemDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow return reportOeOaRemRow, which is why the casts in NewreportOeOaRemRow and
         /// AddreportOeOaRemRow succeed.

@@ -1956,6 +1956,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOeProdLocationRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOeProdLocationDataTable());
+        }
+
         /// <summary>
         /// Makes every row created by this table a reportOeProdLocationRow, which the casts in the
         /// indexer and in the event handlers rely on.

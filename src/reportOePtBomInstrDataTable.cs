@@ -263,6 +263,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtBomInstrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtBomInstrDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow return the typed row, which the casts in NewreportOePtBomInstrRow and the
         /// row event handlers rely on.

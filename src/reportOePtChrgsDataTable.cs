@@ -347,6 +347,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtChrgsRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtChrgsDataTable());
+        }
+
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportOePtChrgsRow(builder);

@@ -2123,6 +2123,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtHdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtHdrDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this when it creates rows, which is why NewRow always returns a
         /// reportOePtHdrRow here.

@@ -665,6 +665,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtKitHdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtKitHdrDataTable());
+        }
+
         /// <summary>
         /// Every row the table creates through NewRow is a reportOePtKitHdrRow. That is what makes
         /// the casts in the indexer and in the event handlers valid.

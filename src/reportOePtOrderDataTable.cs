@@ -1130,6 +1130,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtOrderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtOrderDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportOePtOrderRow(builder);
         }

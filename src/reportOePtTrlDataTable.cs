@@ -2585,6 +2585,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportOePtTrlRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportOePtTrlDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportOePtTrlRow(builder);
         }

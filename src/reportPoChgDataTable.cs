@@ -612,6 +612,10 @@ namespace RalroNo.StrongTypesNS
 			return ((reportPoChgRow)(this.NewRow()));
 		}
 
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new reportPoChgDataTable());
+		}
+
 		protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
 			return new reportPoChgRow(builder);
 		}

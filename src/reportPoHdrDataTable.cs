@@ -1528,6 +1528,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportPoHdrRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportPoHdrDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow, and every row the base class creates, a reportPoHdrRow. The indexer, the
         /// events and NewreportPoHdrRow all rely on that cast succeeding.

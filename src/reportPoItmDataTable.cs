@@ -2225,6 +2225,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportPoItmRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportPoItmDataTable());
+        }
+
         /// <summary>
         /// Makes every row created by this table a reportPoItmRow. The casts in the event overrides
         /// and in the indexer rely on this.

@@ -390,6 +390,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportPoRemRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportPoRemDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new reportPoRemRow(builder);
         }

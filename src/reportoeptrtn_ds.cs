@@ -284,6 +284,10 @@ namespace RalroNo.StrongTypesNS {
 			return ((reportOePtRtnRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new reportOePtRtnDataTable());
+		}
+
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
 			return new reportOePtRtnRow(builder);

@@ -567,6 +567,10 @@ namespace RalroNo.StrongTypesNS {
             return ((reportPoAddrRow)(this.NewRow()));
         }
       	
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new reportPoAddrDataTable());
+        }
+
         /// <summary>
         /// Makes every row created through NewRow a reportPoAddrRow. The casts in the indexer, in
         /// AddreportPoAddrRow and in the event handlers depend on this.

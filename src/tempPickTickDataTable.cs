@@ -401,6 +401,10 @@ namespace RalroNo.StrongTypesNS {
             return ((tempPickTickRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new tempPickTickDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new tempPickTickRow(builder);
         }

@@ -224,6 +224,10 @@ public class ttApInvoicesDataTable : ProDataTable, System.Collections.IEnumerabl
         return ((ttApInvoicesRow)(this.NewRow()));
     }
     
+    public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+        return TypedTableSchema.Get(xs, new ttApInvoicesDataTable());
+    }
+
     protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
         return new ttApInvoicesRow(builder);
     }

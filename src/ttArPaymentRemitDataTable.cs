@@ -492,6 +492,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttArPaymentRemitRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttArPaymentRemitDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttArPaymentRemitRow(builder);
         }

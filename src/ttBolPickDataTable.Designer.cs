@@ -374,6 +374,10 @@ namespace RalroNo.StrongTypesNS {
 			return ((ttBolPickRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new ttBolPickDataTable());
+		}
+
 		protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
 			return new ttBolPickRow(builder);
 		}

@@ -438,6 +438,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttBolPreDefRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttBolPreDefDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow, and with it NewttBolPreDefRow, produce ttBolPreDefRow instances. The casts
         /// in the indexer and in the event handlers depend on this.

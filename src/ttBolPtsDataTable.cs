@@ -336,6 +336,10 @@ namespace RalroNo.StrongTypesNS {
       return ((ttBolPtsRow)(this.NewRow()));
     }
     
+    public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+        return TypedTableSchema.Get(xs, new ttBolPtsDataTable());
+    }
+
     protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
       return new ttBolPtsRow(builder);
     }

@@ -497,6 +497,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttBuyingMethodRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttBuyingMethodDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new ttBuyingMethodRow(builder);
         }

@@ -2264,6 +2264,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCategoryRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCategoryDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this for every new row, so every row in this table is a ttCategoryRow.
         /// </summary>

@@ -466,6 +466,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttColorCodeRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttColorCodeDataTable());
+        }
+
         /// <summary>
         /// Makes every new row a ttColorCodeRow, which the casts in this class and in the event
         /// raisers rely on.

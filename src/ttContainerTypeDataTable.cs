@@ -682,6 +682,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttContainerTypeRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttContainerTypeDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new ttContainerTypeRow(builder);
         }

@@ -424,6 +424,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustGroupsRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustGroupsDataTable());
+        }
+
         /// <summary>
         /// DataTable.NewRow goes through here, which is why every row in this table is a
         /// ttCustGroupsRow.

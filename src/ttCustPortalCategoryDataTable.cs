@@ -663,6 +663,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustPortalCategoryRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustPortalCategoryDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttCustPortalCategoryRow(builder);
         }

@@ -346,6 +346,10 @@ namespace RalroNo.StrongTypesNS {
 			return ((ttCustPortalProdImageRow)(this.NewRow()));
 		}
 
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new ttCustPortalProdImageDataTable());
+		}
+
 		protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
 			return new ttCustPortalProdImageRow(builder);
 		}

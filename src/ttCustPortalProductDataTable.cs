@@ -713,6 +713,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustPortalProductRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustPortalProductDataTable());
+        }
+
         /// <summary>
         /// Makes every row the table creates a ttCustPortalProductRow, which the casts in the
         /// indexer and in the event overrides depend on.

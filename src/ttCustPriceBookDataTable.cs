@@ -403,6 +403,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustPriceBookRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustPriceBookDataTable());
+        }
+
         /// <summary>
         /// Makes the table create typed rows, which is what allows the casts in the indexer and in
         /// the event handlers to succeed.

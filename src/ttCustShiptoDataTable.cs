@@ -1058,6 +1058,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustShiptoRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustShiptoDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttCustShiptoRow(builder);
         }

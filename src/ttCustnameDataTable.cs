@@ -2626,6 +2626,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustnameRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustnameDataTable());
+        }
+
         /// <summary>
         /// The base class calls this for every new row. This is why all rows, including rows loaded
         /// or merged into the table, are ttCustnameRow instances.

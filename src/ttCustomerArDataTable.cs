@@ -3514,6 +3514,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustomerArRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustomerArDataTable());
+        }
+
         /// <summary>
         /// Every row this table creates is a ttCustomerArRow, including rows made through NewRow or
         /// during loading. The casts in the indexer and the typed events rely on this.

@@ -3640,6 +3640,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttCustomerTemplateRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttCustomerTemplateDataTable());
+        }
+
         /// <summary>
         /// Makes every row created for this table a ttCustomerTemplateRow, which the casts in the
         /// indexer and event methods depend on.

@@ -384,6 +384,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttFobRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttFobDataTable());
+        }
+
         /// <summary>
         /// Makes NewRow and NewttFobRow produce ttFobRow instances. The casts in the indexer, the
         /// enumerating callers and the row event handlers all rely on this.

@@ -366,6 +366,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttForecastGroupRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttForecastGroupDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttForecastGroupRow(builder);
         }

@@ -574,6 +574,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttImportProductRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttImportProductDataTable());
+        }
+
         /// <summary>
         /// Makes every row created for this table a ttImportProductRow, which the casts in the
         /// indexer and event methods depend on.

@@ -224,6 +224,10 @@ public class ttInvoicesDataTable : ProDataTable, System.Collections.IEnumerable 
         return ((ttInvoicesRow)(this.NewRow()));
     }
     
+    public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+        return TypedTableSchema.Get(xs, new ttInvoicesDataTable());
+    }
+
     protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
         return new ttInvoicesRow(builder);
     }

@@ -556,6 +556,10 @@ namespace RalroNo.StrongTypesNS {
 			return ((ttLocationSalesRow)(this.NewRow()));
 		}
 		
+		public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+			return TypedTableSchema.Get(xs, new ttLocationSalesDataTable());
+		}
+
 		/// <summary>
 		/// Makes every row created for this table a ttLocationSalesRow, which the casts in the
 		/// indexer and event methods depend on.

@@ -311,6 +311,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttOePickGroupRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttOePickGroupDataTable());
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new ttOePickGroupRow(builder);

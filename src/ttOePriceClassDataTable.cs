@@ -414,6 +414,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttOePriceClassRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttOePriceClassDataTable());
+        }
+
         /// <summary>
         /// Makes every row created by NewRow a ttOePriceClassRow, which the casts in the indexer
         /// and in the events depend on.

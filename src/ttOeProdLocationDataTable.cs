@@ -2414,6 +2414,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttOeProdLocationRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttOeProdLocationDataTable());
+        }
+
         /// <summary>
         /// Ensures every row the table creates is a ttOeProdLocationRow, which the casts in the
         /// indexer and the event handlers rely on.

@@ -407,6 +407,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttOeTaxCategoryRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttOeTaxCategoryDataTable());
+        }
+
         /// <summary>
         /// DataTable calls this to create a row of the typed class, so NewRow returns a
         /// ttOeTaxCategoryRow.

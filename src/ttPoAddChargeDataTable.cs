@@ -1365,6 +1365,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoAddChargeRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoAddChargeDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttPoAddChargeRow(builder);
         }

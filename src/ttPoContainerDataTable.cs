@@ -1127,6 +1127,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoContainerRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoContainerDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttPoContainerRow(builder);
         }

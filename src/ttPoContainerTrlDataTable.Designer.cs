@@ -398,6 +398,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoContainerTrlRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoContainerTrlDataTable());
+        }
+
         /// <summary>
         ///Called by the generated typed <see cref="global::System.Data.DataTable"/> to create a new row from a DataRowBuilder. Not intended to be called by user code.
         ///</summary>

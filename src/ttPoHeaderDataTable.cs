@@ -2853,6 +2853,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoHeaderRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoHeaderDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             // This override makes every row created by this table a ttPoHeaderRow, which all the
             // casts in this class depend on.

@@ -1066,6 +1066,10 @@ using Progress.Open4GL.Exceptions;
                 return ((ttPoReceiptHdrRow)(this.NewRow()));
             }
 
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return TypedTableSchema.Get(xs, new ttPoReceiptHdrDataTable());
+            }
+
             /// <summary>
             /// DataTable calls this for every new row, which is why the cast from NewRow is always
             /// valid.

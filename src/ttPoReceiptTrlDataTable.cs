@@ -963,6 +963,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoReceiptTrlRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoReceiptTrlDataTable());
+        }
+
         /// <summary>
         /// Rows created by NewRow come from here, which is why the casts to ttPoReceiptTrlRow
         /// elsewhere in this class hold.

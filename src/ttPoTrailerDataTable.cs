@@ -2006,6 +2006,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoTrailerRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoTrailerDataTable());
+        }
+
         /// <summary>
         /// ADO.NET calls this for every new row, so rows in this table are always ttPoTrailerRow
         /// instances.

@@ -461,6 +461,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttPoTrlRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttPoTrlDataTable());
+        }
+
         /// <summary>
         /// Every row the table creates is a ttPoTrlRow. The casts in NewttPoTrlRow, AddttPoTrlRow,
         /// the indexer and the row event handlers rely on this.

@@ -438,6 +438,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttProdStatusRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttProdStatusDataTable());
+        }
+
         /// <summary>
         /// Makes every NewRow call on this table create a ttProdStatusRow, which the casts
         /// elsewhere in this class depend on.

@@ -386,6 +386,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttProductCompClassRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttProductCompClassDataTable());
+        }
+
         /// <summary>
         /// The base calls this for every new row, which is why NewRow can be cast to
         /// ttProductCompClassRow everywhere in this class.

@@ -622,6 +622,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttProductRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttProductDataTable());
+        }
+
         /// <summary>
         /// Makes every row created for this table a ttProductRow, which the casts in the
         /// indexer and event methods depend on.

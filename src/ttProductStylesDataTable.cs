@@ -809,6 +809,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttProductStylesRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttProductStylesDataTable());
+        }
+
         /// <summary>
         /// Makes every row this table creates a ttProductStylesRow, which is what lets the indexer
         /// and the event handlers cast rows without checks.

@@ -652,6 +652,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttProductUmRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttProductUmDataTable());
+        }
+
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
             return new ttProductUmRow(builder);
         }

@@ -763,6 +763,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttSalesAgentRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttSalesAgentDataTable());
+        }
+
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {

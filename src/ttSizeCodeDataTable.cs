@@ -436,6 +436,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttSizeCodeRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttSizeCodeDataTable());
+        }
+
         protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
             return new ttSizeCodeRow(builder);
         }

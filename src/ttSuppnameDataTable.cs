@@ -2070,6 +2070,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttSuppnameRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttSuppnameDataTable());
+        }
+
         protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
             return new ttSuppnameRow(builder);
         }

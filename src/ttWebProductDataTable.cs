@@ -213,6 +213,10 @@ namespace RalroNo.StrongTypesNS {
             return ((ttWebProductRow)(this.NewRow()));
         }
 
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new ttWebProductDataTable());
+        }
+
         protected override System.Data.DataRow NewRowFromBuilder(System.Data.DataRowBuilder builder) {
             return new ttWebProductRow(builder);
         }

@@ -1011,6 +1011,10 @@ public class tt_arinvitmDataTable : global::Progress.Open4GL.ProDataTable, globa
             return ((tt_arinvitmRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new tt_arinvitmDataTable());
+        }
+
         /// <summary>
         /// Makes every row this table creates a tt_arinvitmRow, which the casts in the indexer, the
         /// finder and the events depend on.

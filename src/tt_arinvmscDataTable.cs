@@ -545,6 +545,10 @@ namespace RalroNo.StrongTypesNS {
             return ((tt_arinvmscRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new tt_arinvmscDataTable());
+        }
+
         /// <summary>
         /// Every row of this table is created here, which is why the casts to tt_arinvmscRow
         /// elsewhere hold.

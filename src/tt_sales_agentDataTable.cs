@@ -528,6 +528,10 @@ namespace RalroNo.StrongTypesNS {
             return ((tt_sales_agentRow)(this.NewRow()));
         }
         
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            return TypedTableSchema.Get(xs, new tt_sales_agentDataTable());
+        }
+
         protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
             return new tt_sales_agentRow(builder);
         }

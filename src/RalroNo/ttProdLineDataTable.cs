@@ -270,6 +270,10 @@ public class ttProdLineDataTable : ProDataTable, global::System.Collections.IEnu
         return ((ttProdLineRow)(this.NewRow()));
     }
     
+    public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+        return TypedTableSchema.Get(xs, new ttProdLineDataTable());
+    }
+
     /// <summary>
     /// Makes NewRow return ttProdLineRow. The casts in the indexer, NewttProdLineRow and the event
     /// handlers depend on this.
