@@ -11,13 +11,7 @@ namespace Progress.Open4GL.Exceptions
 
         public Open4GLException(string message) : base(message) { }
 
-        public Open4GLException(long messageId, object[] args) : base(Text(messageId))
-        {
-            MessageId = messageId;
-        }
-
-        /// <summary>The id of the message, where the exception was made from one; else 0.</summary>
-        public long MessageId { get; }
+        public Open4GLException(long messageId, object[] args) : base(Text(messageId)) { }
 
         private static string Text(long messageId)
         {

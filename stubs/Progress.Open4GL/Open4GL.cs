@@ -27,8 +27,6 @@ namespace Progress.Open4GL
 
         public ProDataTable() { }
 
-        public ProDataTable(string tableName) : base(tableName) { }
-
 #pragma warning disable SYSLIB0051
         protected ProDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 #pragma warning restore SYSLIB0051
