@@ -60,11 +60,6 @@ namespace Progress.Open4GL.DynamicAPI
             Set(position, value, mode);
         }
 
-        public void setDateParameter(int position, object value, int mode, UnknownType unknown)
-        {
-            Set(position, value, mode);
-        }
-
         /// <summary>A table parameter; its output comes back as an instance of <paramref name="typeName"/>.</summary>
         public void setDataTableParameter(int position, DataTable table, int mode, string typeName)
         {
